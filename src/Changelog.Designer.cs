@@ -44,7 +44,7 @@ namespace westerly.Eyes
         {
             if (disposing && (components != null))
             {
-                components?.Dispose();
+                components.Dispose();
             }
 
             base.Dispose(disposing);
