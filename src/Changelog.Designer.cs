@@ -1,11 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Siticone.UI.WinForms;
-using Color = System.Drawing.Color;
-using FontStyle = System.Drawing.FontStyle;
-using GraphicsUnit = System.Drawing.GraphicsUnit;
-using Point = System.Drawing.Point;
-using Size = System.Drawing.Size;
 
 namespace westerly.Eyes
 {
